@@ -19,13 +19,11 @@ namespace ConceptComTimeSurvey
         private void Init()
         {
             IConnectionPoint point = null;
-            Guid riid = new Guid(new byte[] { 
-                0x60, 0x8b, 0xf9, 0x40, 220, 140, 0x35, 0x4b, 0xab, 0xf1, 0xe2, 0xb1, 0x2d, 0x12, 0x19, 0x47
-             });
+            Guid riid = typeof(__cptTimeSurveyQty).GUID;
             // If the container has no point for this interface, the call fails before the list is
             // created, and the next add tries again.
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out point);
-            m_ConnectionPoint = (IConnectionPoint)point;
+            m_ConnectionPoint = point;
             m_aEventSinkHelpers = new ArrayList();
         }
 

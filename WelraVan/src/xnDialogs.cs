@@ -188,11 +188,11 @@ namespace WelraVan
         {
             IConnectionPoint tmp;
 
-            // FindConnectionPoint takes the IID of the outgoing interface. These bytes must match
-            // the source's event interface, or the lookup fails and no sink can be advised.
-            Guid tmpGuid = new Guid(new byte[] { 3, 30, 183, 214, 51, 90, 65, 68, 146, 96, 90, 77, 241, 155, 83, 116 });
+            // FindConnectionPoint takes the IID of the outgoing interface. If the source has no
+            // connection point for it, the lookup fails and no sink can be advised.
+            Guid tmpGuid = typeof(__xnDialogs).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
-            m_ConnectionPoint = (IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
         // The sink list is created together with the connection point. Both are set to null
         // together when the last sink is removed, so a later add calls Init again and finds a
         // fresh connection point.

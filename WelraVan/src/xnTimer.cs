@@ -62,11 +62,11 @@ namespace WelraVan
         {
             IConnectionPoint tmp;
 
-            // FindConnectionPoint takes the IID of the outgoing interface. These bytes must match
-            // the timer's event interface, or the lookup fails.
-            Guid tmpGuid = new Guid(new byte[] { 26, 128, 50, 193, 139, 207, 188, 73, 138, 180, 203, 55, 108, 135, 207, 118 });
+            // FindConnectionPoint takes the IID of the timer's outgoing interface. If the source has
+            // no connection point for it, the lookup fails.
+            Guid tmpGuid = typeof(__xnTimer).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
-            m_ConnectionPoint = (IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
         m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
