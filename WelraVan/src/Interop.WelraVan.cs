@@ -55,12 +55,11 @@ namespace WelraVan
 		xn_SM_CMOUSEBUTTONS = 0x2b
 	}
 	/// <summary>
-	/// Calls go through IDispatch by DispId (TypeLibType 4304 marks the interface dual and
-	/// dispatchable), so each DispId must match the type library even if methods are reordered
-	/// here.
+	/// Calls go through IDispatch by DispId (the interface is dual and dispatchable), so each
+	/// DispId must match the type library even if methods are reordered here.
 	/// </summary>
 	[ComImport]
-	[TypeLibType((short)4304), Guid("912E32AF-F7EC-48F1-830C-EF5487FECEF5")]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("912E32AF-F7EC-48F1-830C-EF5487FECEF5")]
 	public interface _xnGuiXP
 	{
 		[DispId(1610809344)]
@@ -111,7 +110,7 @@ namespace WelraVan
 		void xnUnlockWindow();
 	}
 	[Guid("1000191D-BEAA-476E-936B-CC184AE3417B"), ComImport]
-	[TypeLibType((short)4304)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface _xnMD5
 	{
 		[return: MarshalAs(UnmanagedType.BStr)]
