@@ -81,7 +81,7 @@ namespace ConceptComTimeSurvey
                         while (true)
                         {
                             __cptTimeSurveyQty_SinkHelper helper = (__cptTimeSurveyQty_SinkHelper)m_aEventSinkHelpers[index];
-                            if ((helper.m_ChangeRilRightDelegate != null) && (helper.m_ChangeRilRightDelegate.Equals(handler) != false))
+                            if ((helper.m_ChangeRilRightDelegate != null) && helper.m_ChangeRilRightDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);

@@ -26,7 +26,6 @@ namespace ConceptComTimeSurvey
             if (m_ChangeRilRightDelegate != null)
             {
                 m_ChangeRilRightDelegate();
-                return;
             }
         }
 

@@ -64,7 +64,7 @@ namespace WelraVan
         ///   Sink helper method to hook the event as set up by
         ///   the source object over the sink helper class.
         /// </summary>
-        public void WMCommand(int a, ref int b, ref int c)
+        public void WMCommand(int hDlg, ref int wParam, ref int lParam)
         {
             // The field is read once into a local, and the null check and the call both use that
             // copy. With no handler stored, the event is ignored.
@@ -73,7 +73,7 @@ namespace WelraVan
             {
                 // wParam and lParam are passed by reference, so values the handler writes are
                 // returned to the source.
-                eventDelegate(a, ref b, ref c);
+                eventDelegate(hDlg, ref wParam, ref lParam);
             }
         }
 
@@ -81,12 +81,12 @@ namespace WelraVan
         ///   Sink helper method to hook the event as set up by
         ///   the source object over the sink helper class.
         /// </summary>
-        public void InitDialog(int a)
+        public void InitDialog(int hDlg)
         {
             __xnDialogs_InitDialogEventHandler eventDelegate = m_InitDialogDelegate;
             if (eventDelegate != null)
             {
-                eventDelegate(a);
+                eventDelegate(hDlg);
             }
         }
 
@@ -94,12 +94,12 @@ namespace WelraVan
         ///   Sink helper method to hook the event as set up by
         ///   the source object over the sink helper class.
         /// </summary>
-        public void FileChange(int a)
+        public void FileChange(int hDlg)
         {
             __xnDialogs_FileChangeEventHandler eventDelegate = m_FileChangeDelegate;
             if (eventDelegate != null)
             {
-                eventDelegate(a);
+                eventDelegate(hDlg);
             }
         }
 
@@ -107,12 +107,12 @@ namespace WelraVan
         ///   Sink helper method to hook the event as set up by
         ///   the source object over the sink helper class.
         /// </summary>
-        public void FolderChange(int a)
+        public void FolderChange(int hDlg)
         {
             __xnDialogs_FolderChangeEventHandler eventDelegate = m_FolderChangeDelegate;
             if (eventDelegate != null)
             {
-                eventDelegate(a);
+                eventDelegate(hDlg);
             }
         }
 
@@ -120,14 +120,14 @@ namespace WelraVan
         ///   Sink helper method to hook the event as set up by
         ///   the source object over the sink helper class.
         /// </summary>
-        public void DialogOK(ref bool a)
+        public void DialogOK(ref bool bCancel)
         {
             __xnDialogs_DialogOKEventHandler eventDelegate = m_DialogOKDelegate;
             if (eventDelegate != null)
             {
                 // A handler can change bCancel, and the new value is returned to the source
                 // through the ref parameter.
-                eventDelegate(ref a);
+                eventDelegate(ref bCancel);
             }
         }
 
@@ -135,12 +135,12 @@ namespace WelraVan
         ///   Sink helper method to hook the event as set up by
         ///   the source object over the sink helper class.
         /// </summary>
-        public void TypeChange(int a)
+        public void TypeChange(int hDlg)
         {
             __xnDialogs_TypeChangeEventHandler eventDelegate = m_TypeChangeDelegate;
             if (eventDelegate != null)
             {
-                eventDelegate(a);
+                eventDelegate(hDlg);
             }
         }
 
