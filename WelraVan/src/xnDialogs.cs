@@ -688,15 +688,15 @@ namespace WelraVan
             System.GC.SuppressFinalize(this);
         }
     }
+    /// <summary>
+    /// Several members share values: HELP_CONTENTS and HELP_INDEX are both 3, and
+    /// HELP_SETCONTENTS and HELP_SETINDEX are both 5. ToString and Enum.GetName may return
+    /// either name for those values.
+    /// </summary>
     [Guid("6E93F54C-E69E-477C-9C7C-F2D413584FED")]
     public enum EShowHelpCommands
     {
 
-        /// <summary>
-        /// Several members share values: HELP_CONTENTS and HELP_INDEX are both 3, and
-        /// HELP_SETCONTENTS and HELP_SETINDEX are both 5. ToString and Enum.GetName may return
-        /// either name for those values.
-        /// </summary>
         HELP_COMMAND = 258,
 
         HELP_CONTENTS = 3,
@@ -728,14 +728,14 @@ namespace WelraVan
         HELP_FINDER = 11,
     }
 
+    /// <summary>
+    /// SW_MAXIMIZE and SW_SHOWMAXIMIZED are both 3, so those two values cannot be told apart
+    /// after conversion.
+    /// </summary>
     [Guid("1C63363A-C849-46A5-A7ED-43FA846156CE")]
     public enum EShowHelpWindowPos
     {
 
-        /// <summary>
-        /// SW_MAXIMIZE and SW_SHOWMAXIMIZED are both 3, so those two values cannot be told apart
-        /// after conversion.
-        /// </summary>
         SW_HIDE = 0,
 
         SW_MAXIMIZE = 3,
@@ -757,14 +757,14 @@ namespace WelraVan
         SW_SHOWNORMAL = 1,
     }
 
+    /// <summary>
+    /// The numbers are the values exchanged with the COM component, so members must not be
+    /// renumbered or reordered.
+    /// </summary>
     [Guid("BEE29DF2-1C64-4032-B016-0C5FD1356B8A")]
     public enum EncodeFolding
     {
 
-        /// <summary>
-        /// The numbers are the values exchanged with the COM component, so members must not be
-        /// renumbered or reordered.
-        /// </summary>
         efCrLf = 0,
 
         efLf = 1,
@@ -772,14 +772,14 @@ namespace WelraVan
         efNoFolding = 2,
     }
 
+    /// <summary>
+    /// The values are exchanged with the COM component as they stand, so members must not be
+    /// renumbered.
+    /// </summary>
     [Guid("C7A3F55D-8E7D-4F82-A7AB-DFA91DD963AE")]
     public enum EncDecFormat
     {
 
-        /// <summary>
-        /// The values are exchanged with the COM component as they stand, so members must not be
-        /// renumbered.
-        /// </summary>
         edfBase64 = 0,
 
         edfHex = 1,
@@ -796,17 +796,17 @@ namespace WelraVan
     /// <summary>
     ///   Event interface of the dialogs component.
     /// </summary>
+    /// <remarks>
+    /// The DispIds must match those the source raises, because events are dispatched by DispId,
+    /// not by name. The sink helper implements this interface, so a signature change here must
+    /// also change the matching handler delegate and sink method.
+    /// </remarks>
     [ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("D6B71E03-5A33-4441-9260-5A4DF19B5374")]
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     public interface __xnDialogs
     {
-        /// <summary>
-        /// The DispIds must match those the source raises, because events are dispatched by DispId,
-        /// not by name. The sink helper implements this interface, so a signature change here must
-        /// also change the matching handler delegate and sink method.
-        /// </summary>
         [PreserveSig]
         [DispId(1)]
         void WMCommand([In] int hDlg, [In, Out] ref int wParam, [In, Out] ref int lParam);
